@@ -1,0 +1,5 @@
+namespace ZE1xx_Encoder_Tool
+{
+    // Define the delegate
+    public delegate void ShowRealTimeMsgDelegate(int[] arg);
+}

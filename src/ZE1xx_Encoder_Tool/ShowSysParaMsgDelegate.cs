@@ -1,0 +1,6 @@
+namespace ZE1xx_Encoder_Tool
+{
+    // Define the delegate
+    public delegate void ShowSysParaMsgDelegate(ushort[] arg, float[] farg);
+
+}
