@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -60,6 +61,70 @@ namespace ZE1xx_Encoder_Tool.Tests
                 Assert.Equal("Please select the correct COM", Window.Answer(DialogResult.OK, () => window.Click("Button_OperateSerial")));
                 Assert.False(window.PortOpen);
                 Assert.Equal("Connect", window.Text("Button_OperateSerial"));
+            }
+        }
+    
+        [Fact]
+        public void ConnectAtAnotherAddressGetsNoAnswer()
+        {
+            using (StandIn motor = new StandIn())
+            using (Window window = new Window())
+            {
+                window.Get<ComboBox>("ComboBox_COM").SelectedItem = motor.Port;
+                window.Set("numericUpDown_ConnectAddr", 2);
+                window.Click("Button_OperateSerial");
+                Stopwatch clock = Stopwatch.StartNew();
+                while (clock.ElapsedMilliseconds < 500)
+                {
+                    Application.DoEvents();
+                }
+                Assert.True(window.PortOpen);
+                Assert.Equal(new[] { "xxxx", "xxxx" }, new[] { window.Text("label_VerSoftware"), window.Text("label_VerProtocol") });
+                Assert.False(window.Polling);
+                Assert.Empty(motor.Commands);
+            }
+        }
+
+        static void DeviceRemoved(Window window)
+        {
+            Message message = Message.Create(window.Form.Handle, 0x219, (IntPtr)0x8004, IntPtr.Zero);
+            typeof(Form_Main).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(window.Form, new object[] { message });
+        }
+
+        [Fact]
+        public void UnplugClosesThePortWarnsAndResetsOnlyWhenThePortIsGone()
+        {
+            using (StandIn motor = new StandIn())
+            using (Window window = new Window())
+            {
+                window.Connect(motor);
+                Assert.Null(Window.Answer(DialogResult.OK, () => DeviceRemoved(window)));
+                Assert.True(window.PortOpen);
+
+                File.Delete(motor.Port);
+                Assert.Equal("USB Serial Port Unplugged", Window.Answer(DialogResult.OK, () => DeviceRemoved(window)));
+                Assert.False(window.PortOpen);
+                Assert.False(window.Polling);
+                Assert.Equal("Connect", window.Text("Button_OperateSerial"));
+                Assert.Equal("xxxx", window.Text("label_VerSoftware"));
+                Assert.Empty(window.Get<ComboBox>("ComboBox_COM").Items);
+            }
+        }
+
+        [Fact]
+        public void ClosingTheWindowAsksAndOnlyYesClosesPortAndWindow()
+        {
+            using (StandIn motor = new StandIn())
+            using (Window window = new Window())
+            {
+                window.Connect(motor);
+                Assert.NotNull(Window.Answer(DialogResult.No, window.Form.Close));
+                Assert.True(window.Form.Visible);
+                Assert.True(window.PortOpen);
+
+                Window.Answer(DialogResult.Yes, window.Form.Close);
+                Assert.False(window.PortOpen);
+                Assert.True(window.Form.IsDisposed);
             }
         }
     }
