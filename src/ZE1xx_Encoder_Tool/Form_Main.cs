@@ -414,11 +414,11 @@ namespace ZE1xx_Encoder_Tool
             {
 
                 tmpbuf.Add(Convert.ToByte(numericUpDown_SetAddr.Value));
-                // Dividing by the same steps used for display: 3.00 A / 0.03 = 100. The byte cast
-                // truncates, so a rounding error such as 99.999 becomes 99. The current maximum
-                // 7.65 A maps to 255.
-                tmpbuf.Add((byte)(Convert.ToDouble(numericUpDown_current_limit.Value) / 0.03));
-                tmpbuf.Add((byte)(Convert.ToDouble(numericUpDown_volt_limit.Value) / 0.2));
+                // Dividing by the same steps used for display: 3.00 A / 0.03 = 100. Adding 0.5
+                // before the byte cast rounds to the nearest count, so a rounding error such as
+                // 99.999 still gives 100. The current maximum 7.65 A maps to 255.
+                tmpbuf.Add((byte)(Convert.ToDouble(numericUpDown_current_limit.Value) / 0.03 + 0.5));
+                tmpbuf.Add((byte)(Convert.ToDouble(numericUpDown_volt_limit.Value) / 0.2 + 0.5));
                 // RS485 baud index sits in the low nibble and CAN index in the high nibble.
                 // Example: RS485 index 2 with CAN index 1 gives 0x12. A SelectedIndex of -1 makes
                 // Convert.ToByte throw.
@@ -453,7 +453,7 @@ namespace ZE1xx_Encoder_Tool
                 tmpbuf.Add(buf[2]);
                 tmpbuf.Add(buf[3]);
                 // Example: 0.35 * 100 = 35. The control caps this at 1.00, which maps to 100.
-                tmpbuf.Add((byte)(Convert.ToDouble(numericUpDown_lqf_vel_tc.Value) * 100));
+                tmpbuf.Add((byte)(Convert.ToDouble(numericUpDown_lqf_vel_tc.Value) * 100 + 0.5));
                 tmpbuf.Add(Convert.ToByte(numericUpDown_PowerPercentage.Value));
             }));
             return tmpbuf;
