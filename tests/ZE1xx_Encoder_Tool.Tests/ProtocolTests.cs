@@ -44,5 +44,36 @@ namespace ZE1xx_Encoder_Tool.Tests
             Assert.False(CommProtocol.DataHandler(frame, frame.Length, 1));
             Assert.False(shown);
         }
+    
+        [Fact]
+        public void Crc16IsModbusOverTheGivenLengthSentLowByteFirst()
+        {
+            byte[] check = System.Text.Encoding.ASCII.GetBytes("123456789!");
+            Assert.Equal(0x4B37, CRC16.Cal_crc16(check, 9));
+
+            byte[] frame = CommProtocol.ReadVersionInfo(1);
+            int crc = CRC16.Cal_crc16(frame, 5);
+            Assert.Equal(new byte[] { (byte)'>', 0, 1, 10, 0, (byte)crc, (byte)(crc >> 8) }, frame);
+        }
+
+        [Fact]
+        public void MotionFramesCarryTheirCodesAndValuesLowByteFirst()
+        {
+            Assert.Equal(Enumerable.Range(80, 7).Select(c => (byte)c), new[] {
+                CommProtocol.CloseMotor(1), CommProtocol.HomePosition(1), CommProtocol.ShortestHomePosition(1), CommProtocol.OpenLoopCtrl(1, 0),
+                CommProtocol.VelocityCtrl(1, 0), CommProtocol.AbsolutePositionCtrl(1, 0), CommProtocol.RelativePositionCtrl(1, 0) }.Select(f => f[3]));
+
+            foreach (byte[] frame in new[] { CommProtocol.OpenLoopCtrl(1, -500), CommProtocol.VelocityCtrl(1, -500), CommProtocol.RelativePositionCtrl(1, -500) })
+            {
+                Assert.Equal(new byte[] { 2, 0x0C, 0xFE }, frame.Skip(4).Take(3));
+                int crc = CRC16.Cal_crc16(frame, 7);
+                Assert.Equal(new[] { (byte)crc, (byte)(crc >> 8) }, frame.Skip(7));
+            }
+
+            byte[] absolute = CommProtocol.AbsolutePositionCtrl(1, 0x00012345);
+            Assert.Equal(new byte[] { 4, 0x45, 0x23, 0x01, 0x00 }, absolute.Skip(4).Take(5));
+            Assert.Equal(CRC16.Cal_crc16(absolute, 9), absolute[9] | (absolute[10] << 8));
+            Assert.Equal(-2, System.BitConverter.ToInt32(CommProtocol.AbsolutePositionCtrl(1, -2), 5));
+        }
     }
 }
