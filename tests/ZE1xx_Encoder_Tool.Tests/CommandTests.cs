@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -16,6 +15,12 @@ namespace ZE1xx_Encoder_Tool.Tests
         static void UntilCounts(Window window, string counts)
         {
             window.Until(() => window.Text("label_TotalPositionCounts") == counts, counts + " counts");
+        }
+
+        static void AbsolutePosition(Window window, int counts)
+        {
+            Send(window, "numericUpDown_TargetAbsolutePosition", counts, "button_SendTargetAbsolutePosition");
+            UntilCounts(window, counts.ToString());
         }
 
         static void UntilState(Window window, string speed, string mode)
@@ -57,8 +62,7 @@ namespace ZE1xx_Encoder_Tool.Tests
             using (Window window = new Window())
             {
                 window.Connect(motor);
-                Send(window, "numericUpDown_TargetAbsolutePosition", 20000, "button_SendTargetAbsolutePosition");
-                UntilCounts(window, "20000");
+                AbsolutePosition(window, 20000);
                 Assert.Equal("位置模式", window.Text("label_RunMode"));
                 Send(window, "numericUpDown_RelativePosition", -5000, "button_SendRelativePosition");
                 UntilCounts(window, "15000");
@@ -72,8 +76,7 @@ namespace ZE1xx_Encoder_Tool.Tests
             using (Window window = new Window())
             {
                 window.Connect(motor);
-                Send(window, "numericUpDown_TargetAbsolutePosition", 20000, "button_SendTargetAbsolutePosition");
-                UntilCounts(window, "20000");
+                AbsolutePosition(window, 20000);
                 window.Click("button_ShortestToHome");
                 UntilCounts(window, "16384");
                 window.Click("button_ToHome");
@@ -88,8 +91,7 @@ namespace ZE1xx_Encoder_Tool.Tests
             using (Window window = new Window())
             {
                 window.Connect(motor);
-                Send(window, "numericUpDown_TargetAbsolutePosition", 20000, "button_SendTargetAbsolutePosition");
-                UntilCounts(window, "20000");
+                AbsolutePosition(window, 20000);
                 window.Click("Button_SetZeroPosition");
                 UntilCounts(window, "0");
                 Assert.Equal("0 (0x0)", window.Text("label_EncoderPositionCounts"));
@@ -124,11 +126,7 @@ namespace ZE1xx_Encoder_Tool.Tests
             {
                 window.Connect(motor);
                 Assert.NotNull(Window.Answer(DialogResult.No, () => window.Click("button_CalEncoder")));
-                Stopwatch clock = Stopwatch.StartNew();
-                while (clock.ElapsedMilliseconds < 300)
-                {
-                    Application.DoEvents();
-                }
+                window.Pump(300);
                 Assert.DoesNotContain(32, motor.Commands);
                 Window.Answer(DialogResult.Yes, () => window.Click("button_CalEncoder"));
                 window.Until(() => motor.Commands.Contains(32), "the calibrate command");

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -73,11 +72,7 @@ namespace ZE1xx_Encoder_Tool.Tests
                 window.Get<ComboBox>("ComboBox_COM").SelectedItem = motor.Port;
                 window.Set("numericUpDown_ConnectAddr", 2);
                 window.Click("Button_OperateSerial");
-                Stopwatch clock = Stopwatch.StartNew();
-                while (clock.ElapsedMilliseconds < 500)
-                {
-                    Application.DoEvents();
-                }
+                window.Pump(500);
                 Assert.True(window.PortOpen);
                 Assert.Equal(new[] { "xxxx", "xxxx" }, new[] { window.Text("label_VerSoftware"), window.Text("label_VerProtocol") });
                 Assert.False(window.Polling);

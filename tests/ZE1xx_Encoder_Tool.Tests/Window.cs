@@ -61,16 +61,29 @@ namespace ZE1xx_Encoder_Tool.Tests
         }
 
         /// <summary>
-        /// Pumps the window's messages until the condition holds or five seconds pass.
+        /// Pumps the window's messages while keepGoing holds, for at most the given time.
         /// </summary>
-        public void Until(Func<bool> condition, string what)
+        static void Pump(Func<bool> keepGoing, int milliseconds)
         {
             Stopwatch clock = Stopwatch.StartNew();
-            while (!condition() && clock.ElapsedMilliseconds < 5000)
+            while (keepGoing() && clock.ElapsedMilliseconds < milliseconds)
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+        }
+
+        public void Pump(int milliseconds)
+        {
+            Pump(() => true, milliseconds);
+        }
+
+        /// <summary>
+        /// Pumps the window's messages until the condition holds or five seconds pass.
+        /// </summary>
+        public void Until(Func<bool> condition, string what)
+        {
+            Pump(() => !condition(), 5000);
             Assert.True(condition(), "timed out waiting for " + what);
         }
 
