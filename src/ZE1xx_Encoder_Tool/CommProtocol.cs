@@ -141,7 +141,7 @@ namespace ZE1xx_Encoder_Tool
 
                             // The display reads these by position; the three ADC fields go in
                             // reverse of their declaration order.
-                            string[] arr = new string[] { tmp_max_current, tmp_hardware_ver, tmp_software_ver, tmp_sn.ToString(), tmp_adc_synthesize_sel,tmp_adc_res_sel,tmp_adc_sense_res,tmp_interface_version};
+                            string[] arr = new string[] { tmp_hardware_ver, tmp_software_ver, tmp_max_current, tmp_sn.ToString(), tmp_adc_synthesize_sel,tmp_adc_res_sel,tmp_adc_sense_res,tmp_interface_version};
                             MyShowMotroVerInfo.Invoke(arr);
 
 

@@ -32,9 +32,9 @@ namespace ZE1xx_Encoder_Tool.Tests
             {
                 window.Connect(motor);
                 Assert.Equal("Disconnect", window.Text("Button_OperateSerial"));
-                Assert.Equal("100", window.Text("label_MotorTye"));
-                Assert.Equal("21", window.Text("label_VerHardware"));
-                Assert.Equal("2.3-R-1-1", window.Text("label_VerSoftware"));
+                Assert.Equal("21", window.Text("label_MotorTye"));
+                Assert.Equal("2.3-R-1-1", window.Text("label_VerHardware"));
+                Assert.Equal("100", window.Text("label_VerSoftware"));
                 Assert.Equal("202608015A45310012345678", window.Text("label_uid"));
                 Assert.Equal("RS485-1.2  CAN-1.0", window.Text("label_VerProtocol"));
                 Assert.True(window.Polling);
