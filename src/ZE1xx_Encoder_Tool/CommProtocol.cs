@@ -188,7 +188,7 @@ namespace ZE1xx_Encoder_Tool
                 case (byte)ProCmd.eSaveSysPara:    //保存系统参数
                 case (byte)ProCmd.eResetSysPara:   //恢复出厂参数
                     {
-                        if (tmp_buf[(byte)ProStruct.eDataLen] >= 25)               //数据长度至少为25
+                        if (tmp_buf[(byte)ProStruct.eDataLen] >= 26)               //数据长度至少为26
                         {
                             //增益因子
                             UInt16 tmp_open_direction  = tmp_buf[5];

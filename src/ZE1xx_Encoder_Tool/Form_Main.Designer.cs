@@ -188,6 +188,7 @@ namespace ZE1xx_Encoder_Tool
             // 
             this.serialPort.BaudRate = 115200;
             this.serialPort.ReadBufferSize = 200;
+            this.serialPort.ReadTimeout = 100;
             this.serialPort.WriteBufferSize = 200;
             this.serialPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.SerialPort_DataReceived);
             // 

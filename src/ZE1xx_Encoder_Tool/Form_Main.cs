@@ -161,12 +161,11 @@ namespace ZE1xx_Encoder_Tool
                     }
 
                 }
-                // The surrounding empty catch also hides any exception thrown by base.WndProc.
-                base.WndProc(ref m);
             }
             catch
             {
             }
+            base.WndProc(ref m);
         }
 
         /// <summary>
@@ -193,8 +192,9 @@ namespace ZE1xx_Encoder_Tool
                         {
                             serialPort.Open();
                         }
-                        catch
+                        catch (Exception eth)
                         {
+                            MessageBox.Show(eth.Message, "Operational Indication", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         if (serialPort.IsOpen)
                         {
@@ -260,11 +260,11 @@ namespace ZE1xx_Encoder_Tool
         #region 上级回调函数
         private void ShowMotorVerInfo(string[] arg)
         {
-            // Invoke blocks the receive thread until the labels are set. arg must hold at least 8
-            // entries, since index 7 is read. A value of "0" in arg[4] or arg[5] disables the
-            // address or CAN baud field. Polling of live data starts only once version info has
-            // arrived.
-            Invoke(new Action(() =>
+            // BeginInvoke is used because this runs on the serial receive thread, which a port close
+            // on the UI thread waits for. arg must hold at least 8 entries, since index 7 is read.
+            // A value of "0" in arg[4] or arg[5] disables the address or CAN baud field. Polling
+            // of live data starts only once version info has arrived.
+            BeginInvoke(new Action(() =>
             {
                 label_MotorTye.Text = arg[0];
                 label_VerHardware.Text = arg[1];
@@ -465,17 +465,23 @@ namespace ZE1xx_Encoder_Tool
         {
             try
             {
-                // The short sleep lets more of the reply arrive before reading. A frame split
-                // across two events still reaches DataHandler as two separate pieces.
+                // The short sleep lets more of the reply arrive before reading.
                 Thread.Sleep(2); //等待数据收集完成
                 int datalen = serialPort.BytesToRead;  //获取数据的长度
                 if (datalen > 0)
                 {
                     byte[] data = new byte[datalen];
                     serialPort.Read(data, 0, datalen);
+                    // A reply can arrive over more than one event, so the rest of the five header
+                    // bytes and then of the frame that the length byte names is read here. When it
+                    // does not come, ReadTimeout throws and the empty catch drops the piece.
+                    while (datalen < 5 || datalen < data[4] + 7)
+                    {
+                        Array.Resize(ref data, datalen < 5 ? 5 : data[4] + 7);
+                        datalen += serialPort.Read(data, datalen, data.Length - datalen);
+                    }
                     // Byte 2 of a frame is taken as the device address, and frames from other
-                    // addresses are dropped. A read shorter than 3 bytes throws here, and the
-                    // empty catch swallows it.
+                    // addresses are dropped.
                     if (data[2] == Convert.ToByte(numericUpDown_ConnectAddr.Value))
                     {
                         CommProtocol.DataHandler(data, datalen, Convert.ToByte(numericUpDown_ConnectAddr.Value));

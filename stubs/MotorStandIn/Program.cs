@@ -1,8 +1,8 @@
 // Stand-in for the ZE1xx servo motor on its RS485 link, for machines without the motor and a
 // serial adapter. It creates a pseudo-terminal, links its slave end under a port name that Mono's
 // SerialPort lists (default /dev/ttyUSB0, the first argument sets another; root is needed for
-// /dev) and answers the protocol there; the link is removed on exit. One line is printed for each
-// accepted frame.
+// /dev) and answers the protocol there, at the pace of the baud rate that the tool set on the line;
+// the link is removed on exit. One line is printed for each accepted frame.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -30,6 +30,7 @@ namespace MotorStandIn
         [DllImport("libc")] static extern int tcgetattr(int fd, byte[] termios);
         [DllImport("libc")] static extern int tcsetattr(int fd, int actions, byte[] termios);
         [DllImport("libc")] static extern void cfmakeraw(byte[] termios);
+        [DllImport("libc")] static extern uint cfgetospeed(byte[] termios);
         [DllImport("libc", SetLastError = true)] static extern int symlink(string target, string link);
         [DllImport("libc")] static extern int unlink(string path);
 
@@ -93,7 +94,7 @@ namespace MotorStandIn
                     if (answer != null)
                     {
                         byte[] reply = Frame(frame[1], frame[2], frame[3], answer);
-                        write(master, reply, (IntPtr)reply.Length);
+                        Send(master, slaveFd, reply);
                     }
                 }
             }
@@ -126,6 +127,26 @@ namespace MotorStandIn
                 rx.RemoveAt(0);
             }
             return null;
+        }
+
+        /// <summary>
+        /// Writes the reply a millisecond's worth of bytes at a time (ten bits a byte) at the baud
+        /// rate set on the slave end, so a slow line delivers it in pieces as a real one does.
+        /// </summary>
+        static void Send(int master, int slaveFd, byte[] reply)
+        {
+            // Linux speed codes: B9600 13, B19200 14, B38400 15, B57600 4097, B115200 4098.
+            Dictionary<uint, int> bauds = new Dictionary<uint, int> { { 13, 9600 }, { 14, 19200 }, { 15, 38400 }, { 4097, 57600 }, { 4098, 115200 } };
+            byte[] termios = new byte[64];
+            tcgetattr(slaveFd, termios);
+            int baud;
+            int perMillisecond = bauds.TryGetValue(cfgetospeed(termios), out baud) ? Math.Max(1, baud / 10000) : reply.Length;
+            for (int i = 0; i < reply.Length; i += perMillisecond)
+            {
+                byte[] piece = reply.Skip(i).Take(perMillisecond).ToArray();
+                write(master, piece, (IntPtr)piece.Length);
+                Thread.Sleep(1);
+            }
         }
 
         static byte[] Frame(byte pack, byte addr, byte cmd, byte[] payload)

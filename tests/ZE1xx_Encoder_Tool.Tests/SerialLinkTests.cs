@@ -52,6 +52,20 @@ namespace ZE1xx_Encoder_Tool.Tests
         }
 
         [Fact]
+        public void ConnectAt9600BaudTakesRepliesThatArriveInPieces()
+        {
+            using (StandIn motor = new StandIn())
+            using (Window window = new Window())
+            {
+                window.Get<ComboBox>("comboBox_SelectBauRate").SelectedItem = "9600";
+                window.Connect(motor);
+                Assert.Equal("202608015A45310012345678", window.Text("label_uid"));
+                window.Until(() => window.Get<NumericUpDown>("numericUpDown_volt_limit").Value == 48.0m, "the parameters");
+                window.Until(() => window.Text("label_CurVolt") == "24.0V", "live status");
+            }
+        }
+
+        [Fact]
         public void ConnectWithNoPortChosenWarnsAndOpensNothing()
         {
             using (Window window = new Window())
