@@ -94,36 +94,36 @@ namespace ZE1xx_Encoder_Tool
                         {
    
 
-                            string tmp_hardware_ver = Convert.ToString((UInt16)((tmp_buf[5]) | (tmp_buf[6] << 8)));
+                            string tmp_motor_type = Convert.ToString((UInt16)((tmp_buf[5]) | (tmp_buf[6] << 8)));
 
                             // Top three bits are the major number, low five the minor: 0x43 gives
                             // "2.3-".
-                            string tmp_software_ver = Convert.ToString(tmp_buf[7] >> 5) + '.' + Convert.ToString((UInt16)(tmp_buf[7] & 0x1f)) + '-';
+                            string tmp_hardware_ver = Convert.ToString(tmp_buf[7] >> 5) + '.' + Convert.ToString((UInt16)(tmp_buf[7] & 0x1f)) + '-';
 
                             UInt16 tmp_angle_select = (UInt16)(tmp_buf[8] >> 5);
                             // Values 4 to 7 append no letter.
                             switch(tmp_angle_select)
                             {
                                 case 0:
-                                    tmp_software_ver += 'R';
+                                    tmp_hardware_ver += 'R';
                                     break;
                                 case 1:
-                                    tmp_software_ver += 'Z';
+                                    tmp_hardware_ver += 'Z';
                                     break;
                                 case 2:
-                                    tmp_software_ver += 'E';
+                                    tmp_hardware_ver += 'E';
                                     break;
                                 case 3:
-                                    tmp_software_ver += 'T';
+                                    tmp_hardware_ver += 'T';
                                     break;
                             }
-                            tmp_software_ver += ('-' + Convert.ToString((UInt16)((tmp_buf[8] >> 1) & 0x01)) + '-' + Convert.ToString((UInt16)(tmp_buf[8] & 0x01)));
+                            tmp_hardware_ver += ('-' + Convert.ToString((UInt16)((tmp_buf[8] >> 1) & 0x01)) + '-' + Convert.ToString((UInt16)(tmp_buf[8] & 0x01)));
 
                             string tmp_adc_sense_res = Convert.ToString((UInt16)(tmp_buf[8] >> 5));
                             string tmp_adc_res_sel   = Convert.ToString((UInt16)((tmp_buf[8] >> 1) & 0x01));
                             string tmp_adc_synthesize_sel = Convert.ToString((UInt16)(tmp_buf[8] & 0x01));
 
-                            string tmp_max_current = Convert.ToString((UInt16)((tmp_buf[9]) | (tmp_buf[10] << 8)));
+                            string tmp_software_ver = Convert.ToString((UInt16)((tmp_buf[9]) | (tmp_buf[10] << 8)));
 
                             //序列号
                             System.Text.StringBuilder tmp_sn = new System.Text.StringBuilder();       //字符连接可以用字符串，也可以用这个玩意
@@ -141,7 +141,7 @@ namespace ZE1xx_Encoder_Tool
 
                             // The display reads these by position; the three ADC fields go in
                             // reverse of their declaration order.
-                            string[] arr = new string[] { tmp_hardware_ver, tmp_software_ver, tmp_max_current, tmp_sn.ToString(), tmp_adc_synthesize_sel,tmp_adc_res_sel,tmp_adc_sense_res,tmp_interface_version};
+                            string[] arr = new string[] { tmp_motor_type, tmp_hardware_ver, tmp_software_ver, tmp_sn.ToString(), tmp_adc_synthesize_sel,tmp_adc_res_sel,tmp_adc_sense_res,tmp_interface_version};
                             MyShowMotroVerInfo.Invoke(arr);
 
 
@@ -191,30 +191,30 @@ namespace ZE1xx_Encoder_Tool
                         if (tmp_buf[(byte)ProStruct.eDataLen] >= 26)               //数据长度至少为26
                         {
                             //增益因子
-                            UInt16 tmp_open_direction  = tmp_buf[5];
-                            UInt16 tmp_close_direction = tmp_buf[6];
-                            UInt16 tmp_setting_mode    = tmp_buf[7];
-                            // Byte 8 packs two fields: 0x21 gives zero select 1 and phase select
-                            // 2.
-                            UInt16 tmp_zero_select     = (UInt16)(tmp_buf[8] & 0x0f);
-                            UInt16 tmp_phase_select    = (UInt16)(tmp_buf[8] >> 4);
-                            // Four gains as 4-byte floats at bytes 9, 13, 17 and 21, in host byte
-                            // order.
+                            UInt16 tmp_addr            = tmp_buf[5];
+                            UInt16 tmp_current_limit   = tmp_buf[6];
+                            UInt16 tmp_volt_limit      = tmp_buf[7];
+                            // Byte 8 packs two fields: 0x21 gives RS485 baud index 1 and CAN baud
+                            // index 2.
+                            UInt16 tmp_rs485_baud      = (UInt16)(tmp_buf[8] & 0x0f);
+                            UInt16 tmp_can_baud        = (UInt16)(tmp_buf[8] >> 4);
+                            // Three gains and the position output limit as 4-byte floats at bytes
+                            // 9, 13, 17 and 21, in host byte order.
                             float tmp_angle_kp         = BitConverter.ToSingle(tmp_buf, 9);
-                            float tmp_angle_ki         = BitConverter.ToSingle(tmp_buf, 13);
+                            float tmp_angle_output_limit = BitConverter.ToSingle(tmp_buf, 13);
                             float tmp_velocity_kp      = BitConverter.ToSingle(tmp_buf, 17);
                             float tmp_velocity_ki      = BitConverter.ToSingle(tmp_buf, 21);
-                            // Bytes 25 to 28 are not read; phase and stop flag come from bytes 29
+                            // Bytes 25 to 28 are not read; filter and power come from bytes 29
                             // and 30.
-                            UInt16 tmp_phase           = tmp_buf[29];
-                            UInt16 tmp_line_stop_flag  = tmp_buf[30];
+                            UInt16 tmp_vel_filter      = tmp_buf[29];
+                            UInt16 tmp_power_percentage = tmp_buf[30];
 
                             // The display takes these by position, so keep this order in step with
                             // it.
-                            UInt16[] arr = new UInt16[] { tmp_open_direction, tmp_close_direction, tmp_setting_mode,tmp_zero_select,
-                                                              tmp_phase_select, tmp_phase,  tmp_line_stop_flag};
+                            UInt16[] arr = new UInt16[] { tmp_addr, tmp_current_limit, tmp_volt_limit,tmp_rs485_baud,
+                                                              tmp_can_baud, tmp_vel_filter,  tmp_power_percentage};
 
-                            float[] arr1 = new float[] {tmp_angle_kp ,tmp_angle_ki,tmp_velocity_kp ,tmp_velocity_ki};
+                            float[] arr1 = new float[] {tmp_angle_kp ,tmp_angle_output_limit,tmp_velocity_kp ,tmp_velocity_ki};
 
                             MyShowSysPara.Invoke(arr, arr1);
                         }

@@ -15,8 +15,8 @@ namespace MotorStandIn
         const byte Temperature = 75;
 
         /// <summary>
-        /// Hardware number, software byte (2.3), flags byte (both interface bits set), max
-        /// current, 12-byte serial number, RS485 and CAN version bytes.
+        /// Motor type, hardware version byte (2.3), flags byte (both interface bits set), software
+        /// version, 12-byte serial number, RS485 and CAN version bytes.
         /// </summary>
         static readonly byte[] Version = {
             21, 0, 0x43, 0x03, 100, 0,
