@@ -8,13 +8,11 @@ namespace ZE1xx_Encoder_Tool
         /// </summary>
         public static  int Cal_crc16(byte[] calc_data, int data_len)
         {
-            byte[] DaTa = calc_data;
             int crc16;
-            int len = data_len;
             crc16 = 0xffff;
-            for (int i = 0; i < len; ++i)
+            for (int i = 0; i < data_len; ++i)
             {
-                crc16 = crc16 ^ DaTa[i];
+                crc16 = crc16 ^ calc_data[i];
                 for (byte j = 0; j < 8; ++j)
                 {
                     int tmp = crc16 & 1;

@@ -94,11 +94,11 @@ namespace ZE1xx_Encoder_Tool
                         {
    
 
-                            string tmp_motor_type = Convert.ToString((UInt16)((tmp_buf[5]) | (tmp_buf[6] << 8)));
+                            string tmp_motor_type = Convert.ToString((tmp_buf[5]) | (tmp_buf[6] << 8));
 
                             // Top three bits are the major number, low five the minor: 0x43 gives
                             // "2.3-".
-                            string tmp_hardware_ver = Convert.ToString(tmp_buf[7] >> 5) + '.' + Convert.ToString((UInt16)(tmp_buf[7] & 0x1f)) + '-';
+                            string tmp_hardware_ver = Convert.ToString(tmp_buf[7] >> 5) + '.' + Convert.ToString(tmp_buf[7] & 0x1f) + '-';
 
                             UInt16 tmp_angle_select = (UInt16)(tmp_buf[8] >> 5);
                             // Values 4 to 7 append no letter.
@@ -117,13 +117,13 @@ namespace ZE1xx_Encoder_Tool
                                     tmp_hardware_ver += 'T';
                                     break;
                             }
-                            tmp_hardware_ver += ('-' + Convert.ToString((UInt16)((tmp_buf[8] >> 1) & 0x01)) + '-' + Convert.ToString((UInt16)(tmp_buf[8] & 0x01)));
+                            tmp_hardware_ver += ('-' + Convert.ToString((tmp_buf[8] >> 1) & 0x01) + '-' + Convert.ToString(tmp_buf[8] & 0x01));
 
-                            string tmp_adc_sense_res = Convert.ToString((UInt16)(tmp_buf[8] >> 5));
-                            string tmp_adc_res_sel   = Convert.ToString((UInt16)((tmp_buf[8] >> 1) & 0x01));
-                            string tmp_adc_synthesize_sel = Convert.ToString((UInt16)(tmp_buf[8] & 0x01));
+                            string tmp_adc_sense_res = Convert.ToString(tmp_buf[8] >> 5);
+                            string tmp_adc_res_sel   = Convert.ToString((tmp_buf[8] >> 1) & 0x01);
+                            string tmp_adc_synthesize_sel = Convert.ToString(tmp_buf[8] & 0x01);
 
-                            string tmp_software_ver = Convert.ToString((UInt16)((tmp_buf[9]) | (tmp_buf[10] << 8)));
+                            string tmp_software_ver = Convert.ToString((tmp_buf[9]) | (tmp_buf[10] << 8));
 
                             //序列号
                             System.Text.StringBuilder tmp_sn = new System.Text.StringBuilder();       //字符连接可以用字符串，也可以用这个玩意
@@ -156,16 +156,10 @@ namespace ZE1xx_Encoder_Tool
                         {
                             // Angle is unsigned 16-bit and absolute angle signed 32-bit, both low
                             // byte first.
-                            int tmp_angle       = (UInt16)((tmp_buf[5]) | (tmp_buf[6] << 8));
-                            byte[] tmp_buf_     = new byte[4];
-                            for (int i = 0; i < 4; i++)
-                            {
-                                tmp_buf_[i] = tmp_buf[7 + i];
-                            }
-
+                            int tmp_angle       = (tmp_buf[5]) | (tmp_buf[6] << 8);
                             // BitConverter uses host byte order, which is little-endian on
                             // Windows.
-                            int tmp_abs_angle   = BitConverter.ToInt32(tmp_buf_, 0);
+                            int tmp_abs_angle   = BitConverter.ToInt32(tmp_buf, 7);
                             // The short cast keeps the sign: bytes 0x18, 0xFC give -1000.
                             short tmp_power     = (short)((tmp_buf[11]) | (tmp_buf[12] << 8));
                             byte tmp_state      = tmp_buf[13];
@@ -175,7 +169,6 @@ namespace ZE1xx_Encoder_Tool
                             byte tmp_switch_status = tmp_buf[17];
 
                             int[] arr = new int[8] { tmp_angle,tmp_abs_angle,tmp_power,tmp_state,tmp_fault_flag,tmp_error_code,tmp_ctrl_status, tmp_switch_status };
-                            ShowRealTimeMsgDelegate MyShowRealTimeMsg = CommProtocol.MyShowRealTimeMsg;
                             MyShowRealTimeMsg.Invoke(arr);
                         }
                         
@@ -335,9 +328,9 @@ namespace ZE1xx_Encoder_Tool
             tmp_buf[(byte)ProStruct.eHead] = TX_PROTOCOL_HEADER;
             tmp_buf[(byte)ProStruct.ePackNum] = (byte)'\0';
             tmp_buf[(byte)ProStruct.eAddr] = addr;
-            tmp_buf[(byte)ProStruct.eCmd] = (byte)ProCmd.eOpenLoopCtrl; ;
+            tmp_buf[(byte)ProStruct.eCmd] = (byte)ProCmd.eOpenLoopCtrl;
 
-            tmp_buf[(byte)ProStruct.eDataLen] = (byte)2;              //数据长度
+            tmp_buf[(byte)ProStruct.eDataLen] = 2;              //数据长度
 
             // Two's complement, low byte first: -500 is 0xFE0C, sent as 0x0C then 0xFE.
             tmp_buf[5] = (byte)power;                                 //power 低字节
@@ -357,7 +350,7 @@ namespace ZE1xx_Encoder_Tool
             tmp_buf[(byte)ProStruct.eAddr] = addr;
             tmp_buf[(byte)ProStruct.eCmd] = (byte)ProCmd.eVelocityCtrl;
 
-            tmp_buf[(byte)ProStruct.eDataLen] = (byte)2;              //数据长度
+            tmp_buf[(byte)ProStruct.eDataLen] = 2;              //数据长度
 
             // Same signed 16-bit encoding as OpenLoopCtrl.
             tmp_buf[5] = (byte)target_velocity;                  //target_velocity 低字节
@@ -377,7 +370,7 @@ namespace ZE1xx_Encoder_Tool
             tmp_buf[(byte)ProStruct.eAddr] = addr;
             tmp_buf[(byte)ProStruct.eCmd] = (byte)ProCmd.eAbsolutePositionCtrl;
 
-            tmp_buf[(byte)ProStruct.eDataLen] = (byte)4;              //数据长度
+            tmp_buf[(byte)ProStruct.eDataLen] = 4;              //数据长度
 
             // Little-endian 32-bit: 0x00012345 is sent as 0x45, 0x23, 0x01, 0x00.
             tmp_buf[5] = (byte)target_absolutePosition;                         //angle 低字节        
@@ -401,7 +394,7 @@ namespace ZE1xx_Encoder_Tool
             tmp_buf[(byte)ProStruct.eAddr] = addr;
             tmp_buf[(byte)ProStruct.eCmd] = (byte)ProCmd.eRelativePositionCtrl;
 
-            tmp_buf[(byte)ProStruct.eDataLen] = (byte)2;              //数据长度
+            tmp_buf[(byte)ProStruct.eDataLen] = 2;              //数据长度
 
             // Signed 16-bit, low byte first, as in OpenLoopCtrl.
             tmp_buf[5] = (byte)relativePosition;                                //relativePosition 低字节

@@ -328,14 +328,14 @@ namespace ZE1xx_Encoder_Tool
                 // Telemetry bytes are scaled integers: voltage 0.2 V per count (120 → 24.0 V),
                 // current 0.03 A per count (100 → 3.00 A), temperature 0.4 ℃ per count (100 → 40.0
                 // ℃). These steps must match GetSysParaInfo and ShowSysParaInfo.
-                label_CurVolt.Text = ((byte)arg[3] * 0.2).ToString("f1") + "V";
-                label_CurCurrent.Text = ((byte)arg[4] * 0.03).ToString("f2") + "A";
-                label_CurTemperature.Text = ((byte)arg[5] * 0.4).ToString("f1") + "℃";
+                label_CurVolt.Text = (arg[3] * 0.2).ToString("f1") + "V";
+                label_CurCurrent.Text = (arg[4] * 0.03).ToString("f2") + "A";
+                label_CurTemperature.Text = (arg[5] * 0.4).ToString("f1") + "℃";
                 // Fault byte bit 0 is voltage, bit 1 is current, bit 2 is temperature. The check
                 // boxes have AutoCheck off, so only this code changes them.
-                checkBox_VoltFault.Checked = ((byte)arg[6] & 0x01) == 0x01;
-                checkBox_Current_Fault.Checked = ((byte)arg[6] & 0x02) == 0x02;
-                checkBox_TemperatureFault.Checked = ((byte)arg[6] & 0x04) == 0x04;
+                checkBox_VoltFault.Checked = (arg[6] & 0x01) == 0x01;
+                checkBox_Current_Fault.Checked = (arg[6] & 0x02) == 0x02;
+                checkBox_TemperatureFault.Checked = (arg[6] & 0x04) == 0x04;
                 switch (arg[7])
                 {
                     case 0:
@@ -387,17 +387,17 @@ namespace ZE1xx_Encoder_Tool
                 // count (50 → 0.50). Any value outside a control's Minimum/Maximum makes
                 // NumericUpDown throw inside this UI callback. The baud indices must fall within
                 // the five combo items.
-                numericUpDown_SetAddr.Value = (byte)arg[0];
-                numericUpDown_current_limit.Value = Convert.ToDecimal((byte)arg[1] * 0.03);
-                numericUpDown_volt_limit.Value = Convert.ToDecimal((byte)arg[2] * 0.2);
-                comboBox_rs485_Baurate.SelectedIndex = (byte)arg[3];
-                comboBox_can_baurate.SelectedIndex = (byte)arg[4];
+                numericUpDown_SetAddr.Value = arg[0];
+                numericUpDown_current_limit.Value = Convert.ToDecimal(arg[1] * 0.03);
+                numericUpDown_volt_limit.Value = Convert.ToDecimal(arg[2] * 0.2);
+                comboBox_rs485_Baurate.SelectedIndex = arg[3];
+                comboBox_can_baurate.SelectedIndex = arg[4];
                 numericUpDown_p_kp.Value = Convert.ToDecimal(Farg[0]);
                 numericUpDown_p_output_limit.Value = Convert.ToDecimal(Farg[1]);
                 numericUpDown_v_kp.Value = Convert.ToDecimal(Farg[2]);
                 numericUpDown_v_ki.Value = Convert.ToDecimal(Farg[3]);
-                numericUpDown_lqf_vel_tc.Value = Convert.ToDecimal((byte)arg[5] * 0.01);
-                numericUpDown_PowerPercentage.Value = (byte)arg[6];
+                numericUpDown_lqf_vel_tc.Value = Convert.ToDecimal(arg[5] * 0.01);
+                numericUpDown_PowerPercentage.Value = arg[6];
             }));
 
         }
@@ -423,7 +423,7 @@ namespace ZE1xx_Encoder_Tool
                 // Example: RS485 index 2 with CAN index 1 gives 0x12. A SelectedIndex of -1 makes
                 // Convert.ToByte throw.
                 tmpbuf.Add( (byte)((Convert.ToByte(comboBox_rs485_Baurate.SelectedIndex)&0x0f)|(Convert.ToByte(comboBox_can_baurate.SelectedIndex)<<4)));
-                byte[] buf = new byte[4];
+                byte[] buf;
                 // BitConverter uses machine byte order, which is little-endian on Windows x86/x64,
                 // so each float goes out low byte first.
                 buf = BitConverter.GetBytes(Convert.ToSingle(numericUpDown_p_kp.Value));
