@@ -161,14 +161,14 @@ namespace ZE1xx_Encoder_Tool
                             // Windows.
                             int tmp_abs_angle   = BitConverter.ToInt32(tmp_buf, 7);
                             // The short cast keeps the sign: bytes 0x18, 0xFC give -1000.
-                            short tmp_power     = (short)((tmp_buf[11]) | (tmp_buf[12] << 8));
-                            byte tmp_state      = tmp_buf[13];
-                            byte tmp_fault_flag = tmp_buf[14];
-                            byte tmp_error_code = tmp_buf[15];
-                            byte tmp_ctrl_status= tmp_buf[16];
-                            byte tmp_switch_status = tmp_buf[17];
+                            short tmp_velocity  = (short)((tmp_buf[11]) | (tmp_buf[12] << 8));
+                            byte tmp_volt       = tmp_buf[13];
+                            byte tmp_current    = tmp_buf[14];
+                            byte tmp_temperature = tmp_buf[15];
+                            byte tmp_fault_flag = tmp_buf[16];
+                            byte tmp_run_mode   = tmp_buf[17];
 
-                            int[] arr = new int[8] { tmp_angle,tmp_abs_angle,tmp_power,tmp_state,tmp_fault_flag,tmp_error_code,tmp_ctrl_status, tmp_switch_status };
+                            int[] arr = new int[8] { tmp_angle,tmp_abs_angle,tmp_velocity,tmp_volt,tmp_current,tmp_temperature,tmp_fault_flag, tmp_run_mode };
                             MyShowRealTimeMsg.Invoke(arr);
                         }
                         
