@@ -131,7 +131,7 @@ namespace ZE1xx_Encoder_Tool
                             // characters.
                             for (int i = 6;  i < 18; i++)
                             {
-                                tmp_sn.Append(tmp_buf[5 + i].ToString("X2"));
+                                tmp_sn.Append(tmp_buf[(byte)ProStruct.eBuf + i].ToString("X2"));
                             }
                             
 
@@ -285,7 +285,7 @@ namespace ZE1xx_Encoder_Tool
 
             for (byte i = 0; i < tmp_lst.Count; i++)
             {
-                tmp_buf[5 + i] = tmp_lst[i];
+                tmp_buf[(byte)ProStruct.eBuf + i] = tmp_lst[i];
             }
 
             int tmp_check_sum = CRC16.Cal_crc16(tmp_buf, tmp_lst.Count + 5);  //增益因子参数 + 前面5 = 校验位
